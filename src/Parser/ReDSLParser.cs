@@ -10,7 +10,7 @@ using System.CodeDom.Compiler;
 namespace org.ReDSL.Parser {
 [System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.7.2")]
 [System.CLSCompliant(false)]
-public class ReDSLParser : Parser {
+public class ReDSLParser : Antlr4.Runtime.Parser {
 	protected static DFA[] decisionToDFA;
 	protected static PredictionContextCache sharedContextCache = new PredictionContextCache();
 	public const int
