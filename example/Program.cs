@@ -18,7 +18,6 @@ Console.WriteLine("syntax errors: " + parser.NumberOfSyntaxErrors);
 foreach (var token in tokens.GetTokens())
 {
     var name = lexer.Vocabulary.GetSymbolicName(token.Type);
-    if (name == null) continue; // EOF
     var node = new XElement(name, new XAttribute("value", token.Text));
     try
     {

@@ -16,8 +16,7 @@ public class LexerTests
     /// <summary>The tokens of a requirement's text, without the tokens that open and close it.</summary>
     static string[] LexText(string body)
     {
-        var tokens = Lex("@r {" + body + "}");
-        return tokens[2..^1];
+        return Lex("@r {" + body + "}")[2..^1];
     }
 
     [Fact]

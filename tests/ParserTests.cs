@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Tree;
