@@ -9,7 +9,7 @@ using Xunit;
 public class ParserTests
 {
     /// <summary>Parses text, collecting what the lexer's and the parser's error listeners are told.</summary>
-    internal static (ReDSLParser.ParseContext tree, List<string> errors) Parse(string text)
+    static (ReDSLParser.ParseContext tree, List<string> errors) Parse(string text)
     {
         var errors = new List<string>();
         var lexer = new ReDSLLexer(new AntlrInputStream(text));
