@@ -39,6 +39,8 @@ public class LexerTests
             "TEXT_CONTENT=and", "TEXT_CONTENT=/", "TEXT_CONTENT=or", "TEXT_WS= ",
             "TEXT_TERM_REF=[User Account]" },
             LexText("Policy: https://example.com/a?q=1, @login.2. and/or [User Account]"));
+        Assert.Equal(new[] { "TEXT_URI=https://example.org/net", "TEXT_CLOSE=}" },
+            Lex("@r {https://example.org/net}")[2..]);
         Assert.Equal("REQ_DEF=@R-12.a_b", Lex("@R-12.a_b. {x}")[0]);
     }
 

@@ -46,8 +46,8 @@ TEXT_EXAMPLE_MARKER : NEXT_PARA 'EXAMPLE' [ \t]* ':' ;
 TEXT_RATIO_MARKER : NEXT_PARA 'RATIONALE' [ \t]* ':' ;
 TEXT_REF_MARKER : NEXT_PARA 'REFERENCE' [ \t]* ':' ;
 TEXT_RE_ID_REF : REQ_ID ;
-// a scheme, '://' and the rest up to white space, less the punctuation at its end
-TEXT_URI : [a-zA-Z] [a-zA-Z0-9+.-]* '://' ( ~[ \t\r\n]* ~[ \t\r\n.,;:!?)] )? ;
+// a scheme, '://' and the rest up to white space, '{' or '}', less the punctuation at its end
+TEXT_URI : [a-zA-Z] [a-zA-Z0-9+.-]* '://' ( ~[ \t\r\n{}]* ~[ \t\r\n{}.,;:!?)] )? ;
 TEXT_TERM_REF : '[' ~[\]\r\n]+ ']' ;
 TEXT_START_MATH : '$' -> pushMode(MATH) ;
 TEXT_ESC_SEQ : '\\' . ;
