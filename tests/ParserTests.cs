@@ -73,6 +73,7 @@ public class ParserTests
     [InlineData("package @login.1 {x}", "ReDSLParser")] // a package with no name
     [InlineData("@login.1 {a { b}", "ReDSLLexer")] // an unescaped { inside a text
     [InlineData("@login.1 {never closed", "ReDSLParser")]
+    [InlineData("@login.1 {x} } @login.2 {y}", "ReDSLParser")] // a stray } between requirements
     public void ReportsMistakesThroughTheErrorListeners(string text, string reporter)
     {
         var (_, errors) = Parse(text);

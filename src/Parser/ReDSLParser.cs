@@ -185,6 +185,7 @@ public class ReDSLParser : Antlr4.Runtime.Parser {
 			default:
 				break;
 			}
+			Match(Eof);
 			}
 		}
 		catch (RecognitionException re) {
