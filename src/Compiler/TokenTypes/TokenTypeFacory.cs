@@ -16,9 +16,8 @@ namespace org.redsl.Compiler.TokenTypes
                 // Every loaded assembly is scanned once, so token types in assemblies loaded after
                 // first use are never registered.
                 var types = AppDomain.CurrentDomain.GetAssemblies()
-                  .SelectMany(assembly => assembly.GetTypes(), (assembly, type) => new { assembly, type })
-                  .Where(i => i.type.IsSubclassOf(typeof(TokenType)))
-                  .Select(i => i.type);
+                  .SelectMany(assembly => assembly.GetTypes())
+                  .Where(type => type.IsSubclassOf(typeof(TokenType)));
 
             foreach (Type type in types)
             {
