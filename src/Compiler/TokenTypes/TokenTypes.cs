@@ -64,11 +64,11 @@ namespace org.redsl.Compiler.TokenTypes
         {
             // The value is read before RemoveAttributes clears it; a node without a value
             // attribute throws here.
-            var i = node.Attribute("value").Value;
+            var value = node.Attribute("value").Value;
             node.Name = "uri";
             node.RemoveAttributes();
             // Only the value attribute survives, so the tidied element is uri with a single value.
-            node.SetAttributeValue("value", i);
+            node.SetAttributeValue("value", value);
         }
     }
 }
